@@ -18,6 +18,7 @@ namespace PelvoBex
 			if(sequence.Count == 0) return 0;
 			var mutablSequence = new List<double> (sequence);
 			mutablSequence.Sort ();
+			if(mutablSequence.Count % 2 == 0) return (mutablSequence [mutablSequence.Count / 2 - 1] + mutablSequence [mutablSequence.Count / 2]) / 2;
 			return mutablSequence [mutablSequence.Count / 2];
 		}
 
