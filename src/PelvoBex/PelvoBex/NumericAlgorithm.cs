@@ -28,8 +28,7 @@ namespace PelvoBex
 			List<double> squared = sequence.Select (n => n * n).ToList ();
 			double squaredTotal = this.Sum (squared);
 
-			double variance = (squaredTotal - (total * total) / sequence.Count) / (sequence.Count - 1);
-			return variance;
+			return (squaredTotal - (total * total) / sequence.Count) / (sequence.Count - 1);
 		}
 
 		public double Sum(List<double> sequence)
